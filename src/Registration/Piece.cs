@@ -102,7 +102,7 @@ namespace InteractWithMe.Registration
             // Button 2
             WoodButton2 = new PieceManager.BuildPiece(bundleName, "iwm_button_02_wood", "assets");
             WoodButton2.Name.English("Wood Button 02");
-            WoodButton2.Description.English("A wood wood button to press");
+            WoodButton2.Description.English("A wood button to press");
             WoodButton2.RequiredItems.Add("FineWood", 1, true);
             WoodButton2.RequiredItems.Add("BronzeNails", 4, true);
             WoodButton2.Category.Set("InteractWithMe");
