@@ -20,7 +20,7 @@ namespace BepInEx
         /// <summary>
         /// Names the plug-in by its unique id, its name and its version.
         /// </summary>
-        public BepInPlugin(string GUID, string Name, string Version)
+        public BepInPlugin(string guid, string name, string version)
         {
         }
     }
