@@ -41,6 +41,9 @@ namespace InteractWithMe
             /// </summary>
             internal readonly List<(string Text, float CullDistance, float Ttl)> texts = new List<(string, float, float)>();
 
+            /// <summary>
+            /// The index of the text that the next press shows.
+            /// </summary>
             private int next;
 
             /// <summary>

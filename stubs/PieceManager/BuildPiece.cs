@@ -14,6 +14,9 @@ namespace PieceManager
     /// </summary>
     public enum CraftingTable
     {
+        /// <summary>
+        /// The first crafting station.
+        /// </summary>
         Workbench
     }
 
