@@ -111,7 +111,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, WoodButton2.Prefab, Talk.TextType.Order, "Hello! I'm wood button 02.", 10f, 30f);
 
             // Button 3
-            WoodButton3 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_03_wood", "assets");
+            WoodButton3 = new PieceManager.BuildPiece(bundleName, "iwm_button_03_wood", "assets");
             // The prefab name must match the asset name inside the bundle exactly. The pattern is
             // iwm_button_NN_material, with NN zero-padded, for example 03.
             WoodButton3.Name.English("Wood Button 03");
@@ -124,7 +124,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, WoodButton3.Prefab, Talk.TextType.Order, "Hello! I'm wood button 03.", 10f, 30f);
 
             // Button 4
-            WoodButton4 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_04_wood", "assets");
+            WoodButton4 = new PieceManager.BuildPiece(bundleName, "iwm_button_04_wood", "assets");
             WoodButton4.Name.English("Wood Button 04");
             WoodButton4.Description.English("A wood button to press");
             WoodButton4.RequiredItems.Add("FineWood", 1, true);
@@ -135,7 +135,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, WoodButton4.Prefab, Talk.TextType.Order, "Hello! I'm wood button 04.", 10f, 30f);
 
             // Button 5
-            WoodButton5 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_05_wood", "assets");
+            WoodButton5 = new PieceManager.BuildPiece(bundleName, "iwm_button_05_wood", "assets");
             WoodButton5.Name.English("Wood Button 05");
             WoodButton5.Description.English("A wood button to press");
             WoodButton5.RequiredItems.Add("FineWood", 1, true);
@@ -146,7 +146,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, WoodButton5.Prefab, Talk.TextType.Order, "Hello! I'm wood button 05.", 10f, 30f);
 
             // Button 6
-            WoodButton6 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_06_wood", "assets");
+            WoodButton6 = new PieceManager.BuildPiece(bundleName, "iwm_button_06_wood", "assets");
             WoodButton6.Name.English("Wood Button 06");
             WoodButton6.Description.English("A wood button to press");
             WoodButton6.RequiredItems.Add("FineWood", 1, true);
@@ -157,7 +157,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, WoodButton6.Prefab, Talk.TextType.Order, "Hello! I'm wood button 06.", 10f, 30f);
 
             // Button 7
-            WoodButton7 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_07_wood", "assets");
+            WoodButton7 = new PieceManager.BuildPiece(bundleName, "iwm_button_07_wood", "assets");
             WoodButton7.Name.English("Wood Button 07");
             WoodButton7.Description.English("A wood button to press");
             WoodButton7.RequiredItems.Add("FineWood", 1, true);
@@ -168,7 +168,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, WoodButton7.Prefab, Talk.TextType.Order, "Hello! I'm wood button 07.", 10f, 30f);
 
             // Button 8
-            WoodButton8 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_08_wood", "assets");
+            WoodButton8 = new PieceManager.BuildPiece(bundleName, "iwm_button_08_wood", "assets");
             WoodButton8.Name.English("Wood Button 08");
             WoodButton8.Description.English("A wood button to press");
             WoodButton8.RequiredItems.Add("FineWood", 1, true);
@@ -179,7 +179,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, WoodButton8.Prefab, Talk.TextType.Order, "Hello! I'm wood button 08.", 10f, 30f);
 
             // Button 9
-            WoodButton9 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_09_wood", "assets");
+            WoodButton9 = new PieceManager.BuildPiece(bundleName, "iwm_button_09_wood", "assets");
             WoodButton9.Name.English("Wood Button 09");
             WoodButton9.Description.English("A wood button to press");
             WoodButton9.RequiredItems.Add("FineWood", 1, true);
@@ -190,7 +190,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, WoodButton9.Prefab, Talk.TextType.Order, "Hello! I'm wood button 09.", 10f, 30f);
 
             // Button 10
-            WoodButton10 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_10_wood", "assets");
+            WoodButton10 = new PieceManager.BuildPiece(bundleName, "iwm_button_10_wood", "assets");
             WoodButton10.Name.English("Wood Button 10");
             WoodButton10.Description.English("A wood button to press");
             WoodButton10.RequiredItems.Add("FineWood", 1, true);
@@ -208,7 +208,7 @@ namespace InteractWithMe.Registration
         private static void RegisterStoneButtons(string bundleName)
         {
             // Button 1
-            StoneButton1 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_01_stone", "assets");
+            StoneButton1 = new PieceManager.BuildPiece(bundleName, "iwm_button_01_stone", "assets");
             StoneButton1.Name.English("Stone Button 01");
             StoneButton1.Description.English("A stone button to press");
             // Stone replaces FineWood as the base material. The 4 BronzeNails stay the same as for
@@ -223,7 +223,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, StoneButton1.Prefab, Talk.TextType.Order, "Hello! I'm stone button 01.", 10f, 30f);
 
             // Button 2
-            StoneButton2 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_02_stone", "assets");
+            StoneButton2 = new PieceManager.BuildPiece(bundleName, "iwm_button_02_stone", "assets");
             StoneButton2.Name.English("Stone Button 02");
             StoneButton2.Description.English("A stone button to press");
             StoneButton2.RequiredItems.Add("Stone", 1, true);
@@ -234,7 +234,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, StoneButton2.Prefab, Talk.TextType.Order, "Hello! I'm stone button 02.", 10f, 30f);
 
             // Button 3
-            StoneButton3 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_03_stone", "assets");
+            StoneButton3 = new PieceManager.BuildPiece(bundleName, "iwm_button_03_stone", "assets");
             StoneButton3.Name.English("Stone Button 03");
             StoneButton3.Description.English("A stone button to press");
             StoneButton3.RequiredItems.Add("Stone", 1, true);
@@ -245,7 +245,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, StoneButton3.Prefab, Talk.TextType.Order, "Hello! I'm stone button 03.", 10f, 30f);
 
             // Button 4
-            StoneButton4 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_04_stone", "assets");
+            StoneButton4 = new PieceManager.BuildPiece(bundleName, "iwm_button_04_stone", "assets");
             StoneButton4.Name.English("Stone Button 04");
             StoneButton4.Description.English("A stone button to press");
             StoneButton4.RequiredItems.Add("Stone", 1, true);
@@ -256,7 +256,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, StoneButton4.Prefab, Talk.TextType.Order, "Hello! I'm stone button 04.", 10f, 30f);
 
             // Button 5
-            StoneButton5 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_05_stone", "assets");
+            StoneButton5 = new PieceManager.BuildPiece(bundleName, "iwm_button_05_stone", "assets");
             StoneButton5.Name.English("Stone Button 05");
             StoneButton5.Description.English("A stone button to press");
             StoneButton5.RequiredItems.Add("Stone", 1, true);
@@ -267,7 +267,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, StoneButton5.Prefab, Talk.TextType.Order, "Hello! I'm stone button 05.", 10f, 30f);
 
             // Button 6
-            StoneButton6 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_06_stone", "assets");
+            StoneButton6 = new PieceManager.BuildPiece(bundleName, "iwm_button_06_stone", "assets");
             StoneButton6.Name.English("Stone Button 06");
             StoneButton6.Description.English("A stone button to press");
             StoneButton6.RequiredItems.Add("Stone", 1, true);
@@ -278,7 +278,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, StoneButton6.Prefab, Talk.TextType.Order, "Hello! I'm stone button 06.", 10f, 30f);
 
             // Button 7
-            StoneButton7 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_07_stone", "assets");
+            StoneButton7 = new PieceManager.BuildPiece(bundleName, "iwm_button_07_stone", "assets");
             StoneButton7.Name.English("Stone Button 07");
             StoneButton7.Description.English("A stone button to press");
             StoneButton7.RequiredItems.Add("Stone", 1, true);
@@ -289,7 +289,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, StoneButton7.Prefab, Talk.TextType.Order, "Hello! I'm stone button 07.", 10f, 30f);
 
             // Button 8
-            StoneButton8 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_08_stone", "assets");
+            StoneButton8 = new PieceManager.BuildPiece(bundleName, "iwm_button_08_stone", "assets");
             StoneButton8.Name.English("Stone Button 08");
             StoneButton8.Description.English("A stone button to press");
             StoneButton8.RequiredItems.Add("Stone", 1, true);
@@ -300,7 +300,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, StoneButton8.Prefab, Talk.TextType.Order, "Hello! I'm stone button 08.", 10f, 30f);
 
             // Button 9
-            StoneButton9 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_09_stone", "assets");
+            StoneButton9 = new PieceManager.BuildPiece(bundleName, "iwm_button_09_stone", "assets");
             StoneButton9.Name.English("Stone Button 09");
             StoneButton9.Description.English("A stone button to press");
             StoneButton9.RequiredItems.Add("Stone", 1, true);
@@ -311,7 +311,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, StoneButton9.Prefab, Talk.TextType.Order, "Hello! I'm stone button 09.", 10f, 30f);
 
             // Button 10
-            StoneButton10 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_10_stone", "assets");
+            StoneButton10 = new PieceManager.BuildPiece(bundleName, "iwm_button_10_stone", "assets");
             StoneButton10.Name.English("Stone Button 10");
             StoneButton10.Description.English("A stone button to press");
             StoneButton10.RequiredItems.Add("Stone", 1, true);
@@ -329,7 +329,7 @@ namespace InteractWithMe.Registration
         private static void RegisterMetalButtons(string bundleName)
         {
             // Button 1
-            MetalButton1 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_01_metal", "assets");
+            MetalButton1 = new PieceManager.BuildPiece(bundleName, "iwm_button_01_metal", "assets");
             MetalButton1.Name.English("Metal Button 01");
             MetalButton1.Description.English("A metal button to press");
             // A metal button costs 1 Iron and 4 IronNails. This is the only group that uses no
@@ -344,7 +344,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, MetalButton1.Prefab, Talk.TextType.Order, "Hello! I'm metal button 01.", 10f, 30f);
 
             // Button 2
-            MetalButton2 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_02_metal", "assets");
+            MetalButton2 = new PieceManager.BuildPiece(bundleName, "iwm_button_02_metal", "assets");
             MetalButton2.Name.English("Metal Button 02");
             MetalButton2.Description.English("A metal button to press");
             MetalButton2.RequiredItems.Add("Iron", 1, true);
@@ -355,7 +355,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, MetalButton2.Prefab, Talk.TextType.Order, "Hello! I'm metal button 02.", 10f, 30f);
 
             // Button 3
-            MetalButton3 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_03_metal", "assets");
+            MetalButton3 = new PieceManager.BuildPiece(bundleName, "iwm_button_03_metal", "assets");
             MetalButton3.Name.English("Metal Button 03");
             MetalButton3.Description.English("A metal button to press");
             MetalButton3.RequiredItems.Add("Iron", 1, true);
@@ -366,7 +366,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, MetalButton3.Prefab, Talk.TextType.Order, "Hello! I'm metal button 03.", 10f, 30f);
 
             // Button 4
-            MetalButton4 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_04_metal", "assets");
+            MetalButton4 = new PieceManager.BuildPiece(bundleName, "iwm_button_04_metal", "assets");
             MetalButton4.Name.English("Metal Button 04");
             MetalButton4.Description.English("A metal button to press");
             MetalButton4.RequiredItems.Add("Iron", 1, true);
@@ -377,7 +377,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, MetalButton4.Prefab, Talk.TextType.Order, "Hello! I'm metal button 04.", 10f, 30f);
 
             // Button 5
-            MetalButton5 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_05_metal", "assets");
+            MetalButton5 = new PieceManager.BuildPiece(bundleName, "iwm_button_05_metal", "assets");
             MetalButton5.Name.English("Metal Button 05");
             MetalButton5.Description.English("A metal button to press");
             MetalButton5.RequiredItems.Add("Iron", 1, true);
@@ -388,7 +388,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, MetalButton5.Prefab, Talk.TextType.Order, "Hello! I'm metal button 05.", 10f, 30f);
 
             // Button 6
-            MetalButton6 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_06_metal", "assets");
+            MetalButton6 = new PieceManager.BuildPiece(bundleName, "iwm_button_06_metal", "assets");
             MetalButton6.Name.English("Metal Button 06");
             MetalButton6.Description.English("A metal button to press");
             MetalButton6.RequiredItems.Add("Iron", 1, true);
@@ -399,7 +399,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, MetalButton6.Prefab, Talk.TextType.Order, "Hello! I'm metal button 06.", 10f, 30f);
 
             // Button 7
-            MetalButton7 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_07_metal", "assets");
+            MetalButton7 = new PieceManager.BuildPiece(bundleName, "iwm_button_07_metal", "assets");
             MetalButton7.Name.English("Metal Button 07");
             MetalButton7.Description.English("A metal button to press");
             MetalButton7.RequiredItems.Add("Iron", 1, true);
@@ -410,7 +410,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, MetalButton7.Prefab, Talk.TextType.Order, "Hello! I'm metal button 07.", 10f, 30f);
 
             // Button 8
-            MetalButton8 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_08_metal", "assets");
+            MetalButton8 = new PieceManager.BuildPiece(bundleName, "iwm_button_08_metal", "assets");
             MetalButton8.Name.English("Metal Button 08");
             MetalButton8.Description.English("A metal button to press");
             MetalButton8.RequiredItems.Add("Iron", 1, true);
@@ -421,7 +421,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, MetalButton8.Prefab, Talk.TextType.Order, "Hello! I'm metal button 08.", 10f, 30f);
 
             // Button 9
-            MetalButton9 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_09_metal", "assets");
+            MetalButton9 = new PieceManager.BuildPiece(bundleName, "iwm_button_09_metal", "assets");
             MetalButton9.Name.English("Metal Button 09");
             MetalButton9.Description.English("A metal button to press");
             MetalButton9.RequiredItems.Add("Iron", 1, true);
@@ -432,7 +432,7 @@ namespace InteractWithMe.Registration
             Talk.AddAsShowText(InteractWithMePlugin.context, MetalButton9.Prefab, Talk.TextType.Order, "Hello! I'm metal button 09.", 10f, 30f);
 
             // Button 10
-            MetalButton10 = new PieceManager.BuildPiece("iwm_bundle", "iwm_button_10_metal", "assets");
+            MetalButton10 = new PieceManager.BuildPiece(bundleName, "iwm_button_10_metal", "assets");
             MetalButton10.Name.English("Metal Button 10");
             MetalButton10.Description.English("A metal button to press");
             MetalButton10.RequiredItems.Add("Iron", 1, true);
