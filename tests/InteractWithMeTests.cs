@@ -11,7 +11,7 @@ using Xunit;
 namespace InteractWithMe.Tests
 {
     /// <summary>
-    /// The add-on's jobs, with the add-on loaded once as the example loads it.
+    /// What the add-on does, with the add-on loaded once as the example loads it.
     /// </summary>
     public class InteractWithMeTests
     {
